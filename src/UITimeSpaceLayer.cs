@@ -4,11 +4,6 @@ public class UITimeSpaceLayer : UISingleton<UITimeSpaceLayer>
 {
     [SerializeField]
     private UILabel labTips;
-	
-	public UITimeSpaceLayer()
-	{
-
-	}
 
     public void UpdatePanel( int layer )
     {

@@ -7,11 +7,6 @@ public class UIUpdateNoticeButton : MonoBehaviour
     [SerializeField]
     private GameObject       idle;
     private System.Action<UIUpdateNoticeButton> callback;
-	
-	public UIUpdateNoticeButton()
-	{
-
-	}
 
     public void BindEvent( System.Action<UIUpdateNoticeButton> onClick )
     {
